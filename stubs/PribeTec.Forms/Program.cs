@@ -1,0 +1,17 @@
+// Stand-in for the main business program PribeTec.Forms.exe, which is not in this repository.
+// The installer starts it and XCopy restarts it; it only appends one line (time and arguments)
+// to PribeTec.Forms.log beside itself and ends.
+namespace PribeTec.Forms
+{
+    using System;
+    using System.IO;
+
+    internal static class Program
+    {
+        private static void Main(string[] args)
+        {
+            string logPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PribeTec.Forms.log");
+            File.AppendAllText(logPath, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + string.Join(" ", args) + Environment.NewLine);
+        }
+    }
+}
