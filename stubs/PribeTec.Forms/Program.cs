@@ -10,7 +10,9 @@ namespace PribeTec.Forms
     {
         private static void Main(string[] args)
         {
-            string logPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PribeTec.Forms.log");
+            // The installer starts it by a path with backslashes, which Mono keeps in Location.
+            string location = typeof(Program).Assembly.Location.Replace('\\', Path.DirectorySeparatorChar);
+            string logPath = Path.Combine(Path.GetDirectoryName(location), "PribeTec.Forms.log");
             File.AppendAllText(logPath, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + string.Join(" ", args) + Environment.NewLine);
         }
     }
