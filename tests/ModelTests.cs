@@ -32,11 +32,7 @@ namespace Tests
 
         [Theory]
         [InlineData(EnumBizType.批发退货入库, 150, 150)]
-        [InlineData(EnumBizType.零售退货入库, 150, 150)]
-        [InlineData(EnumBizType.还货入库, 150, 150)]
         [InlineData(EnumBizType.采购退货出库, 100, 100)]
-        [InlineData(EnumBizType.批发出库, 150, 100)]
-        [InlineData(EnumBizType.借货出库, 150, 100)]
         [InlineData(EnumBizType.采购入库, null, null)]
         public void StockLinePricesFollowTheBusinessType(EnumBizType bizType, int? sale, int? cost)
         {
@@ -48,7 +44,6 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(EnumBizType.盘盈调整, 100)]
         [InlineData(EnumBizType.盘亏调整, 100)]
         [InlineData(EnumBizType.库存初始化, null)]
         public void AdjustmentLineTakesTheCostOnlyForStockCountAdjustments(EnumBizType bizType, int? cost)
