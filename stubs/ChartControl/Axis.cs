@@ -14,7 +14,6 @@ namespace ChartControl {
 		public ScaleTypeMap ScaleTypeMap { get; private set; }
 		public IAxisRange Range { get { return range; } }
 		public RangeData RangeData { get { return range.RangeData; } }
-		public RangeData ScrollingRangeData { get { return range.ScrollingRangeData; } }
 		public bool FixedRange { get; set; }
 		public bool GridSpacingAuto { get; set; }
 		public double GridSpacing { get; set; }
