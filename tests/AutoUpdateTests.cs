@@ -8,6 +8,8 @@ namespace Tests
     using AutoUpdate;
     using Xunit;
 
+    // Windows and keystrokes on the shared display: never at the same time as another such class.
+    [Collection("Display")]
     public class AutoUpdateTests
     {
         [Fact]

@@ -3,6 +3,8 @@ namespace Tests
     using System.IO;
     using Xunit;
 
+    // Windows and keystrokes on the shared display: never at the same time as another such class.
+    [Collection("Display")]
     public class XCopyTests
     {
         private static string InstallFolderWithStagedUpdate()
