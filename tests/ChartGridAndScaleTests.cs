@@ -71,8 +71,9 @@ namespace Tests
             chart.Series.Add(new Series(new XYView(chart.AxisX, chart.AxisY), new SeriesPoint("1", 1), new SeriesPoint("2", 1000)));
             chart.Calculate();
             GridAndTextData grid = Chart.GetGridAndText(chart.AxisY, 300);
-            Assert.Equal(new double[] { 1, 2, 3 }, grid.GridData.Values);
-            Assert.Equal(new[] { "1", "10", "100" }, Texts(grid.TextData.PrimaryItems));
+            // 1000 maps to a rounding error under 4, and its line still shows.
+            Assert.Equal(new double[] { 1, 2, 3, 4 }, grid.GridData.Values);
+            Assert.Equal(new[] { "1", "10", "100", "1000" }, Texts(grid.TextData.PrimaryItems));
             Transformation log = chart.AxisY.ScaleTypeMap.Transformation;
             Assert.Equal(new[] { 5.5, 55, 550 }, grid.GridData.MinorValues.Select(value => Math.Round(log.TransformBackward(value), 6)));
             Assert.Equal(-2, log.TransformForward(-10), 9);

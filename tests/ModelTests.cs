@@ -204,7 +204,7 @@ namespace Tests
         }
 
         [Fact]
-        public void UserLookupKeepsTheLastOfADuplicateNameAndIgnoresLaterChanges()
+        public void UserLookupKeepsTheLastOfADuplicateNameAndFollowsANewList()
         {
             LoginSetting setting = new LoginSetting();
             setting.LoginUsers.Add(new LoginUser { UserName = "admin", PassWord = "old" });
@@ -213,7 +213,7 @@ namespace Tests
             Assert.Single(setting.DicLoginUsers);
 
             setting.LoginUsers = new List<LoginUser> { new LoginUser { UserName = "other" } };
-            Assert.False(setting.DicLoginUsers.ContainsKey("other"));
+            Assert.True(setting.DicLoginUsers.ContainsKey("other"));
         }
 
         // M8

@@ -51,6 +51,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AFailedCopyShowsTheErrorAndKeepsTheStagingFolder()
+        {
+            string folder = InstallFolderWithStagedUpdate();
+            File.WriteAllText(Path.Combine(folder, "sub"), "a file where the update has a folder");
+            using (var xcopy = ChildProcess.Start("mono", "XCopy.exe AutoUpdate.exe PribeTec.Forms.exe stage", folder))
+            {
+                Assert.Equal(0, ChildProcess.Run("xdotool", "search --sync --onlyvisible --name \"^(XCopy|CopyFilesDirs)$\" windowfocus --sync key Return", folder));
+                Assert.True(xcopy.WaitForExit(30000));
+            }
+            Assert.True(File.Exists(Path.Combine(folder, "stage", "sub", "more.txt")));
+        }
+
+        [Fact]
         public void MissingStagingFolderCopiesNothingAndStillRestartsTheMainProgram()
         {
             string folder = ChildProcess.NewFolder("XCopy.exe", "PribeTec.Forms.exe");

@@ -120,7 +120,7 @@ namespace DevExpress.Charts.Native {
 			// The tolerance scales with the largest magnitude in the scrolling range. If both
 			// limits are zero, it falls back to Double.Epsilon so the tolerance never becomes
 			// zero.
-			epsilon = Math.Max(Math.Abs(scrollingLimits.Min), Math.Abs(scrollingLimits.Max)) * Double.Epsilon;
+			epsilon = Math.Max(Math.Abs(scrollingLimits.Min), Math.Abs(scrollingLimits.Max)) * 1e-12;
 			if (epsilon == 0)
 				epsilon = Double.Epsilon;
 		}

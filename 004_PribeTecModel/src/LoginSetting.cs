@@ -40,12 +40,12 @@ namespace PribeTec.Model
         public List<LoginUser> LoginUsers
         {
             get { return listUSers; }
-            set { listUSers = value; }
+            set { listUSers = value; _DicLoginUsers = null; }
         }
 
         /// <summary>
-        /// Built on first read and then cached. Later changes to LoginUsers, including a new list
-        /// set through the setter, never show up in it.
+        /// Built on first read and then cached until a new list is set through LoginUsers; changes
+        /// made inside the list after that read don't show up in it.
         /// </summary>
         private Dictionary<string, LoginUser> _DicLoginUsers;
         [XmlIgnore]

@@ -130,11 +130,11 @@ namespace XCopy
                     return;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // A failure stops this directory's remaining copies but returns normally, so the
-                // caller still deletes the staging folder afterwards.
-                MessageBox.Show(ex.Message, "CopyFilesDirs");
+                // A failure stops the copy and goes up to XCopy, which shows it and keeps the
+                // staging folder for another try.
+                throw;
             }
         }
 
@@ -158,6 +158,12 @@ namespace XCopy
                 }
 
                 proc.Kill();
+                proc.WaitForExit();
+            }
+
+            foreach (Process proc in processes)
+            {
+                proc.Dispose();
             }
         }
 
