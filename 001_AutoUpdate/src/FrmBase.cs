@@ -61,8 +61,7 @@ namespace AutoUpdate
             // Invoke runs MessageInvoke on the thread that owns this form and blocks the caller
             // until the dialog closes, so a background thread gets the user's answer back. It
             // throws if the form's handle has not been created yet.
-            DialogResult dialogResult= (DialogResult)this.Invoke(new MessageInvokeHandler(MessageInvoke), owner, message, messageboxicon);
-            return dialogResult;
+            return (DialogResult)this.Invoke(new MessageInvokeHandler(MessageInvoke), owner, message, messageboxicon);
         }
         private DialogResult MessageInvoke(System.Windows.Forms.IWin32Window owner, string message, System.Windows.Forms.MessageBoxIcon messageboxicon)
         {
@@ -107,8 +106,7 @@ namespace AutoUpdate
                 return DialogResult.OK;
             }
             string message = GetMsgByException(exception);
-            DialogResult dialogResult = (DialogResult)this.Invoke(new MessageInvokeHandler(MessageInvoke), owner, message, messageboxicon); ;
-            return dialogResult;
+            return (DialogResult)this.Invoke(new MessageInvokeHandler(MessageInvoke), owner, message, messageboxicon);
         }
 
         /// <summary>
@@ -120,12 +118,12 @@ namespace AutoUpdate
             //判断链接常见异常  
             if (ex is System.Net.WebException)
             {
-                System.Net.WebException pwecWebException = ex as System.Net.WebException;
-                if (pwecWebException == null)
+                System.Net.WebException webException = ex as System.Net.WebException;
+                if (webException == null)
                 {
                     return MessageString;
                 }
-                if (pwecWebException.Status == System.Net.WebExceptionStatus.Timeout)
+                if (webException.Status == System.Net.WebExceptionStatus.Timeout)
                 {
                     MessageString = "链接服务器超时!";
                 }
