@@ -14,7 +14,7 @@ namespace XCopy
         public static string AutoUpDateExe = string.Empty;
         public static string MasterExe = string.Empty;
         public static string TempDir = string.Empty;
-        private static FrmParameters frmParamer = null;
+        private static FrmParameters frmParameters = null;
 
         #endregion
 
@@ -28,8 +28,8 @@ namespace XCopy
             // Fewer than three arguments opens the settings form instead of updating.
             if (args == null || args.Length < 3)
             {
-                frmParamer = new FrmParameters();
-                Application.Run(frmParamer);
+                frmParameters = new FrmParameters();
+                Application.Run(frmParameters);
             }
             else
             {
@@ -50,9 +50,8 @@ namespace XCopy
         {
             try
             {
-                string tempDirName = TempDir;
                 //创建临时目录
-                if (!Directory.Exists(tempDirName)) Directory.CreateDirectory(tempDirName);
+                if (!Directory.Exists(TempDir)) Directory.CreateDirectory(TempDir);
 
                 Thread.Sleep(1000);
 
@@ -66,10 +65,10 @@ namespace XCopy
                 Thread.Sleep(1000);
 
                 //graft currentroot to the updatepath
-                CopyFilesDirs(tempDirName, Application.StartupPath);
+                CopyFilesDirs(TempDir, Application.StartupPath);
 
                 //删除临时目录
-                Directory.Delete(tempDirName, true);
+                Directory.Delete(TempDir, true);
 
                 //重启主程序
                 string startPath = Path.Combine(Application.StartupPath, MasterExe);
@@ -88,14 +87,14 @@ namespace XCopy
             Environment.Exit(0);
         }
 
-        #region Fucntions
+        #region Functions
 
         /// <summary>
         /// 复制目录(包括目录下面的文件和子目录中的文件)
         /// </summary>
         /// <param name="SrcPath">原目录</param>
-        /// <param name="DecPath">目标目录</param>
-        private static void CopyFilesDirs(string SrcPath, string DecPath)
+        /// <param name="DestPath">目标目录</param>
+        private static void CopyFilesDirs(string SrcPath, string DestPath)
         {
             try
             {
@@ -110,7 +109,7 @@ namespace XCopy
                     for (int j = 0; j < files.Length; j++)
                     {
                         string srcFile = Path.Combine(SrcPath, Path.GetFileName(files[j]));
-                        string destFile = Path.Combine(DecPath, Path.GetFileName(files[j]));
+                        string destFile = Path.Combine(DestPath, Path.GetFileName(files[j]));
                         File.Copy(srcFile, destFile, true);
                     }
                 }
@@ -121,8 +120,8 @@ namespace XCopy
                     {
                         // The target subdirectory must exist before the recursive call copies
                         // files into it.
-                        Directory.CreateDirectory(DecPath + "\\" + Path.GetFileName(dirs[j]));
-                        CopyFilesDirs(Path.Combine(SrcPath, Path.GetFileName(dirs[j])), Path.Combine(DecPath, Path.GetFileName(dirs[j])));
+                        Directory.CreateDirectory(DestPath + "\\" + Path.GetFileName(dirs[j]));
+                        CopyFilesDirs(Path.Combine(SrcPath, Path.GetFileName(dirs[j])), Path.Combine(DestPath, Path.GetFileName(dirs[j])));
                     }
                 }
                 else
