@@ -42,8 +42,8 @@ namespace InstallCompenent
             Assembly assem = Assembly.GetExecutingAssembly();
             // Keeps the trailing backslash of this assembly's folder, where the main program is
             // expected to sit, e.g. "C:\App\Inst.dll" becomes "C:\App\".
-            string strFileName = assem.Location.Remove(assem.Location.LastIndexOf("\\")) + "\\";
-            System.Diagnostics.Process.Start(strFileName + "\\PribeTec.Forms.exe");
+            string installFolder = assem.Location.Remove(assem.Location.LastIndexOf("\\")) + "\\";
+            System.Diagnostics.Process.Start(installFolder + "\\PribeTec.Forms.exe");
         }
 
         public override void Install(System.Collections.IDictionary stateSaver)
@@ -71,9 +71,9 @@ namespace InstallCompenent
             {
                 File.Delete(strPath + "\\PribeTec.Setup.msi");
             }
-            if (File.Exists(strPath + "\\PribeTec.Setup.zip"))
+            if (File.Exists(strPath + "\\" + zipPacket))
             {
-                File.Delete(strPath + "\\PribeTec.Setup.zip");
+                File.Delete(strPath + "\\" + zipPacket);
             }
             base.Uninstall(savedState);
         }
