@@ -10,10 +10,10 @@ namespace DevExpress.Charts.Native {
 		/// Takes the lowest LowValue and the highest HighValue over all series and skips NaN. Both
 		/// results stay NaN when no series has a number.
 		/// </summary>
-		static void CalculateAutoRange(ICollection<SeriesInfo> seriesInfo, ISeriesPointValuesAccessor valuesAccessors, out double min, out double max) {
+		static void CalculateAutoRange(ICollection<SeriesInfo> seriesInfo, ISeriesPointValuesAccessor valuesAccessor, out double min, out double max) {
 			min = double.NaN; max = double.NaN;
 			foreach(SeriesInfo info in seriesInfo) {
-				SeriesPointValues values = valuesAccessors.GetValues(info);
+				SeriesPointValues values = valuesAccessor.GetValues(info);
 				if (!double.IsNaN(values.LowValue) && (double.IsNaN(min) || values.LowValue < min))
 					min = values.LowValue;
 				if (!double.IsNaN(values.HighValue) && (double.IsNaN(max) || values.HighValue > max))

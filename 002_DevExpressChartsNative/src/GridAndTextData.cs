@@ -39,7 +39,7 @@ namespace DevExpress.Charts.Native {
 		}
 		internal double CalcGridSpacing() {
 			double gridSpacing = 
-				(int)axis.Scale == (int)Scale.Qualitative ? 1 : CalcNonQualitativeGridSpacing();
+				axis.Scale == Scale.Qualitative ? 1 : CalcNonQualitativeGridSpacing();
 			// The automatic result is written back so the axis reports the spacing it actually
 			// uses.
 			if(axis.GridSpacingAuto) 

@@ -207,7 +207,7 @@ namespace DevExpress.Charts.Native {
 			for (int i = totalValues.Count - 1, startIndex = interlacedInverse ? 1 : 0; startIndex < i; startIndex += 2)
 				interlacedData.Add(new InterlacedData(totalValues[startIndex], totalValues[startIndex + 1]));
 		}
-		void AddInvisbleValue(double value) {
+		void AddInvisibleValue(double value) {
 			AddUniqueValueToList(value, invisibleValues);
 		}
 		void AddValueNonCheck(double value) {
@@ -231,20 +231,20 @@ namespace DevExpress.Charts.Native {
 		/// </summary>
 		void FillValuesListNegative(double gridSpacing, double start) {
 			int i;
-			double tempVal, firstInteracteVal = 0;
+			double tempVal, prevVal = 0;
 			for (i = 0; ; i++) {
 				tempVal = start - gridSpacing * i;
 				if (tempVal <= limits.Max) {
 					// When the first line inside Max lies strictly below it, the previous line
 					// above Max is also added, so a line covers the top edge.
 					if (i > 0 && tempVal < limits.Max)
-						AddValue(firstInteracteVal);
+						AddValue(prevVal);
 					AddValue(tempVal);
 					break;
 				}
 				if (i > 0 || tempVal <= scrollingLimits.Max)
-					AddInvisbleValue(tempVal);
-				firstInteracteVal = tempVal;
+					AddInvisibleValue(tempVal);
+				prevVal = tempVal;
 			}
 			for (; ; i++) {
 				tempVal = start - gridSpacing * i;
@@ -262,7 +262,7 @@ namespace DevExpress.Charts.Native {
 			for (int doInv = 0; ; i++, doInv++) {
 				tempVal = start - gridSpacing * i;
 				if (tempVal >= scrollingLimits.Min)
-					AddInvisbleValue(tempVal);
+					AddInvisibleValue(tempVal);
 				if (tempVal <= scrollingLimits.Min) {
 					// An odd count of extra lines below Min shifts which lines start the
 					// alternating bands, so the bands stay at fixed values while scrolling.
@@ -278,7 +278,7 @@ namespace DevExpress.Charts.Native {
 		/// limits.Max, and the scrolling-only part up to scrollingLimits.Max.
 		/// </summary>
 		void FillValuesListPositive(double gridSpacing, double start) {
-			double firstInteracteVal = start;
+			double prevVal = start;
 			int i = 1;
 			double tempVal;
 			for (; ; i++) {
@@ -291,17 +291,17 @@ namespace DevExpress.Charts.Native {
 					// When Min falls between two lines, the line below Min is added and the parity
 					// flips back once.
 					if (tempVal > limits.Min) {
-						AddValue(firstInteracteVal);
+						AddValue(prevVal);
 						InvertInterlaced();
 					}
 					else
-						if (i > 1 || firstInteracteVal >= scrollingLimits.Min)
-							AddInvisbleValue(firstInteracteVal);
+						if (i > 1 || prevVal >= scrollingLimits.Min)
+							AddInvisibleValue(prevVal);
 					break;
 				}
-				if (i > 1 || firstInteracteVal >= scrollingLimits.Min)
-					AddInvisbleValue(firstInteracteVal);
-				firstInteracteVal = tempVal;
+				if (i > 1 || prevVal >= scrollingLimits.Min)
+					AddInvisibleValue(prevVal);
+				prevVal = tempVal;
 			}
 			for (; ; i++) {
 				tempVal = start + gridSpacing * i;
@@ -315,7 +315,7 @@ namespace DevExpress.Charts.Native {
 			for (; ; i++) {
 				tempVal = start + gridSpacing * i;
 				if (tempVal <= scrollingLimits.Max)
-					AddInvisbleValue(tempVal);
+					AddInvisibleValue(tempVal);
 				else
 					break;
 			}
@@ -347,12 +347,12 @@ namespace DevExpress.Charts.Native {
 					tempVal = -i * gridSpacing;
 					if (tempVal <= scrollingLimits.Min) {
 						if (tempVal == scrollingLimits.Min)
-							AddInvisbleValue(tempVal);
+							AddInvisibleValue(tempVal);
 						if (i % 2 == 1)
 							InvertInterlaced();
 						break;
 					}
-					AddInvisbleValue(tempVal);
+					AddInvisibleValue(tempVal);
 				}
 				Reverse();
 			}
@@ -365,7 +365,7 @@ namespace DevExpress.Charts.Native {
 					tempVal = i * gridSpacing;
 					if (tempVal > scrollingLimits.Max)
 						break;
-					AddInvisbleValue(tempVal);
+					AddInvisibleValue(tempVal);
 				}
 			}
 			else
@@ -622,10 +622,10 @@ namespace DevExpress.Charts.Native {
 		public void Extend(ref double min, ref double max) {
 			// This collapses the range to a band of 1/200 of the current Delta around the
 			// midpoint. Example: 0..10 with Delta 100 gives 4.75..5.25.
-			double delta = (min + max) / 2;
+			double center = (min + max) / 2;
 			double addRange = Delta / 200;
-			min = delta - addRange;
-			max = delta + addRange;
+			min = center - addRange;
+			max = center + addRange;
 		}
 		public void Initialize() {
 			minValue = data.MinValue;

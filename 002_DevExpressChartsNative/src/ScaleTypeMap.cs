@@ -165,7 +165,7 @@ namespace DevExpress.Charts.Native {
 				foreach(string value in values)
 					AddToSearchList(value);
 			}
-			void SychronizeSearchList() {
+			void SynchronizeSearchList() {
 				for (int i = 0; i < list.Count; i++)
 					searchList[list[i]] = i;
 				searchListSynchronized = true;
@@ -180,7 +180,7 @@ namespace DevExpress.Charts.Native {
 			public int this[string argument] {
 				get {
 					if(!searchListSynchronized)
-						SychronizeSearchList();
+						SynchronizeSearchList();
 					// An unknown category yields -1.
 					return searchList.ContainsKey(argument) ? (int)searchList[argument] : -1;
 				}

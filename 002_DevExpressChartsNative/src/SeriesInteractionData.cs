@@ -25,8 +25,8 @@ namespace DevExpress.Charts.Native {
 			// Entries are rebuilt on every calculation, so series removed from the list leave no
 			// stale points behind.
 			displayPoints.Clear();
-			foreach (ISeries currenSeries in this)
-				displayPoints[currenSeries] = GetDisplayPoints(currenSeries);
+			foreach (ISeries currentSeries in this)
+				displayPoints[currentSeries] = GetDisplayPoints(currentSeries);
 		}		
 		public IList<ISeriesPoint> GetActualPoints(ISeries series) {
 			// Valid only after CalculateInteraction. Before that, or for a series not in this
@@ -39,8 +39,8 @@ namespace DevExpress.Charts.Native {
 			// depends on, and CalculateInteraction reads the display points through
 			// GetActualPoints.
 			UpdateDisplayPoints();
-			foreach (ISeries currenSeries in this)
-				CalculateInteraction(currenSeries);
+			foreach (ISeries currentSeries in this)
+				CalculateInteraction(currentSeries);
 		}
 		#region Protected
 		protected SeriesPointValues GetMinMaxValues(ISeries series, double[] values) {
@@ -57,9 +57,9 @@ namespace DevExpress.Charts.Native {
 			return new SeriesPointValues(min, max);
 		}
 		public SeriesInfo CalculateSeriesInfo(ISeries series) {
-			IList<ISeriesPoint> actulaPoints = GetActualPoints(series);
-			List<SeriesPointInfo> pointsInfo = new List<SeriesPointInfo>(actulaPoints.Count);
-			foreach (ISeriesPoint point in actulaPoints) {
+			IList<ISeriesPoint> actualPoints = GetActualPoints(series);
+			List<SeriesPointInfo> pointsInfo = new List<SeriesPointInfo>(actualPoints.Count);
+			foreach (ISeriesPoint point in actualPoints) {
 				if (point.IsEmpty)
 					pointsInfo.Add(CreateEmptySeriesPointInfo(point));
 				else
@@ -207,7 +207,7 @@ namespace DevExpress.Charts.Native {
 				value = ValuesMap.Transformation.TransformForward(point.AnimatedValues[0]),
 				size = CalculateSize(GetPointWeight(point), GetMinMaxWeight(series), bubbleView.MinSize, bubbleView.MaxSize);
 			// The drawn values are the transformed value and the bubble size, in that order.
-			return new SeriesPointInfo(point, ArgumentsMap.Transformation.TransformForward(point.InternalArgument),
+			return new SeriesPointInfo(point, argument,
 				new double[] { value, size },
 				new SeriesPointValues(ValuesMap.Transformation.TransformForward(point.InternalValues[0])));
 		}
@@ -242,21 +242,21 @@ namespace DevExpress.Charts.Native {
 		#region Methods
 		SeriesInteractionData GetInteractionData(IView view) {
 			Type key = view.GetType();
-			SeriesInteractionData index;
-			if (!TryGetValue(key, out index)) {
-				index = view.CreateSeriesInteractionData();
-				Add(key, index);
+			SeriesInteractionData interactionData;
+			if (!TryGetValue(key, out interactionData)) {
+				interactionData = view.CreateSeriesInteractionData();
+				Add(key, interactionData);
 			}
-			return index;
+			return interactionData;
 		}
 		public void CalculateSeriesInteraction() {
 			foreach (SeriesInteractionData data in Values)
 				data.CalculateInteraction();
 		}
 		public SeriesInteractionData FindInteractionData(ISeries series) {
-			SeriesInteractionData index;
+			SeriesInteractionData interactionData;
 			// Returns null when the view type is unknown or the series belongs to no group.
-			return (TryGetValue(series.View.GetType(), out index) && index.Contains(series)) ? index : null;
+			return (TryGetValue(series.View.GetType(), out interactionData) && interactionData.Contains(series)) ? interactionData : null;
 		}
 		public SeriesInfoList CalculateSeriesInfo() {
 			SeriesInfoList info = new SeriesInfoList();
@@ -349,10 +349,10 @@ namespace DevExpress.Charts.Native {
 			// With no collected arguments the series points are returned as they are.
 			if (arguments.Count == 0)
 				return series.ActualPoints;
-			ISeriesPoint[] temptugumpoints = new ISeriesPoint[series.ActualPoints.Count];
-			series.ActualPoints.CopyTo(temptugumpoints, 0);
+			ISeriesPoint[] sourcePoints = new ISeriesPoint[series.ActualPoints.Count];
+			series.ActualPoints.CopyTo(sourcePoints, 0);
 			ISeriesPoint[] resultingPoints = new ISeriesPoint[arguments.Count];
-			SetExistingSeriesPoints(temptugumpoints, resultingPoints);
+			SetExistingSeriesPoints(sourcePoints, resultingPoints);
 			FillBoundEmptyPoints(series, resultingPoints);
 			FillInteriorPoints(series, resultingPoints);
 			AdjustPointsValues(series, resultingPoints);
@@ -363,13 +363,13 @@ namespace DevExpress.Charts.Native {
 				string argument = arguments.Values[j];
 				int i = 0;
 				while (i < sourcePoints.Length) {
-					ISeriesPoint seriesPoint1 = sourcePoints[i];
-					if (seriesPoint1 != null) {
+					ISeriesPoint sourcePoint = sourcePoints[i];
+					if (sourcePoint != null) {
 						// Points are matched by argument text. Each source point is nulled once it
 						// is used, so a later point with an already matched argument is left out
 						// of the result.
-						if (seriesPoint1.Argument == argument) {
-							resultingPoints[j] = seriesPoint1;
+						if (sourcePoint.Argument == argument) {
+							resultingPoints[j] = sourcePoint;
 							sourcePoints[i] = null;
 							break;
 						}
@@ -584,11 +584,11 @@ namespace DevExpress.Charts.Native {
 			// CalculateInteraction must have run for this series, and this argument must have had
 			// a non-empty point. Otherwise the dictionary lookups throw.
 			StackedSeriesPointValues seriesPointValues = valueCacheRepository[series][point.InternalArgument];
-			ValueSummary pointsValue = GetValueSummary(point.InternalArgument);
+			ValueSummary valueSummary = GetValueSummary(point.InternalArgument);
 			double argument = ArgumentsMap.Transformation.TransformForward(point.InternalArgument),
 				animatedLow = ValuesMap.Transformation.TransformForward(seriesPointValues.AnimatedValues.LowValue),
 				animatedHigh = ValuesMap.Transformation.TransformForward(seriesPointValues.AnimatedValues.HighValue),
-				maxValue = pointsValue.GetMaxValue(seriesPointValues.FinalValues.HighValue);
+				maxValue = valueSummary.GetMaxValue(seriesPointValues.FinalValues.HighValue);
 			// isMaximum is 1 only when this series' stacked top equals the running total on its
 			// side at this argument, which marks the topmost segment. A zero total always gives 0,
 			// so all-zero stacks have no top segment.
