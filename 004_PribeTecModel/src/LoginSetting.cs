@@ -36,11 +36,11 @@ namespace PribeTec.Model
         /// Starts as an empty list, so the dictionary build never loops over null unless the setter
         /// has stored null.
         /// </summary>
-        private List<LoginUser> listUSers = new List<LoginUser>();
+        private List<LoginUser> listUsers = new List<LoginUser>();
         public List<LoginUser> LoginUsers
         {
-            get { return listUSers; }
-            set { listUSers = value; _DicLoginUsers = null; }
+            get { return listUsers; }
+            set { listUsers = value; _DicLoginUsers = null; }
         }
 
         /// <summary>
@@ -58,9 +58,9 @@ namespace PribeTec.Model
                 if (_DicLoginUsers == null)
                 {
                     _DicLoginUsers = new Dictionary<string, LoginUser>();
-                    foreach (LoginUser User in listUSers)
+                    foreach (LoginUser user in listUsers)
                     {
-                        _DicLoginUsers[User.UserName] = User;
+                        _DicLoginUsers[user.UserName] = user;
                     }
                 }
                 return _DicLoginUsers;

@@ -106,39 +106,39 @@ namespace PribeTec.Model
                 // null bool? to true is already false.
                 if (IsInStock != null && IsInStock == true)
                 {
-                    Mask = Mask + ";" + 1;
+                    Mask = Mask + ";" + (int)Enums.EnumWareHousePermission.入库;
                 }
                 if (IsOutStock != null && IsOutStock == true)
                 {
-                    Mask = Mask + ";" + 2;
+                    Mask = Mask + ";" + (int)Enums.EnumWareHousePermission.出库;
                 }
                 if (IsSearch != null && IsSearch == true)
                 {
-                    Mask = Mask + ";" + 3;
+                    Mask = Mask + ";" + (int)Enums.EnumWareHousePermission.查询;
                 }
                 if (HiddenCostPrice != null && HiddenCostPrice == true)
                 {
-                    Mask = Mask + ";" + 4;
+                    Mask = Mask + ";" + (int)Enums.EnumWareHousePermission.隐藏成本价格;
                 }
                 if (HiddenBuyPrice != null && HiddenBuyPrice == true)
                 {
-                    Mask = Mask + ";" + 6;
+                    Mask = Mask + ";" + (int)Enums.EnumWareHousePermission.隐藏进货参考价格;
                 }
                 if (HiddenLastPrice != null && HiddenLastPrice == true)
                 {
-                    Mask = Mask + ";" + 5;
+                    Mask = Mask + ";" + (int)Enums.EnumWareHousePermission.隐藏上次进货价格;
                 }
                 if (HiddenSalePrice != null && HiddenSalePrice == true)
                 {
-                    Mask = Mask + ";" + 9;
+                    Mask = Mask + ";" + (int)Enums.EnumWareHousePermission.隐藏销售参考价格;
                 }
                 if (HiddenLowAlert != null && HiddenLowAlert == true)
                 {
-                    Mask = Mask + ";" + 7;
+                    Mask = Mask + ";" + (int)Enums.EnumWareHousePermission.隐藏最低警戒线;
                 }
                 if (HiddenHighAlert != null && HiddenHighAlert == true)
                 {
-                    Mask = Mask + ";" + 8;
+                    Mask = Mask + ";" + (int)Enums.EnumWareHousePermission.隐藏最高警戒线;
                 }
 
                 // Each code is appended with a leading ";", and Trim strips that separator from
