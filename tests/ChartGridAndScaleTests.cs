@@ -19,7 +19,6 @@ namespace Tests
             return items.Select(item => item.Text).ToArray();
         }
 
-        // C3
         [Fact]
         public void GridLinesAndLabelsFollowTheAutomaticSpacing()
         {
@@ -80,7 +79,6 @@ namespace Tests
             Assert.Equal(0.5, log.TransformForward(0.5));
         }
 
-        // C4
         [Fact]
         public void QualitativeCategoriesFollowTheSortedSeriesFirst()
         {

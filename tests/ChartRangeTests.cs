@@ -26,7 +26,6 @@ namespace Tests
             return new[] { axis.Range.Data.Limits.Min, axis.Range.Data.Limits.Max };
         }
 
-        // C1
         [Fact]
         public void AxisRangesComeFromTheSeries()
         {
@@ -94,7 +93,6 @@ namespace Tests
             Assert.Equal(new[] { -0.5, 0.5 }, Range(chart.AxisX));
         }
 
-        // C2
         [Fact]
         public void RangeChecksRejectAWrongOrderAndConvertValuesForTheScale()
         {
@@ -126,7 +124,6 @@ namespace Tests
                 Assert.Throws<ArgumentException>(() => AxisRangeHelper.CheckMaxValueInternal(double.PositiveInfinity)).Message);
         }
 
-        // C7
         [Fact]
         public void CoordinatesAndBarCentresFollowTheLimits()
         {

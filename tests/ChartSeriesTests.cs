@@ -37,7 +37,6 @@ namespace Tests
             return Values(chart.Calculate(), series).Select(v => v[0]).ToArray();
         }
 
-        // C5
         [Fact]
         public void PieSlicesAreSharesOfTheTotalAndCarryTheExplodeFlag()
         {
@@ -66,7 +65,6 @@ namespace Tests
             Assert.Equal(scaled, Shares(new FunnelView(), values));
         }
 
-        // C6
         [Fact]
         public void SeriesInteractWithinTheGroupOfTheirViewType()
         {

@@ -21,7 +21,6 @@ namespace Tests
             };
         }
 
-        // M1
         [Fact]
         public void StockOutLineFromASerialCodeRecordIsOneUnitAtItsPrices()
         {
@@ -78,7 +77,6 @@ namespace Tests
             Assert.Throws<NullReferenceException>(() => new RepairDetail(null));
         }
 
-        // M2
         [Fact]
         public void CloneRebuildsTextsAndTurnsNullTextIntoEmpty()
         {
@@ -111,7 +109,6 @@ namespace Tests
             Assert.Single(productCopy.UniqueStorageList);
         }
 
-        // M3
         [Fact]
         public void MoneyIsRoundedToTwoPlacesOnReadWithBankersRounding()
         {
@@ -121,7 +118,6 @@ namespace Tests
             Assert.Equal(12.34m, new ProductBaseInfo { SalePrice = 12.345m }.SalePrice);
         }
 
-        // M4
         [Fact]
         public void ReportFiguresCountANullTermAsZero()
         {
@@ -151,7 +147,6 @@ namespace Tests
             Assert.Null(new Storage { CostPrice = 12.50m }.Amount);
         }
 
-        // M5
         [Fact]
         public void NamesComeFromTheEnumCodes()
         {
@@ -170,7 +165,6 @@ namespace Tests
             Assert.Equal("77", new Income_Expense { BizType = 77 }.BizTypeName);
         }
 
-        // M6
         [Fact]
         public void WarehousePermissionListsTheCodesInItsFixedOrder()
         {
@@ -185,7 +179,6 @@ namespace Tests
             Assert.Equal("", new User_WareHouseInfo().Permission);
         }
 
-        // M7
         [Fact]
         public void LoginSettingsRoundTripThroughXmlAndRebuildTheUserLookup()
         {
@@ -216,7 +209,6 @@ namespace Tests
             Assert.True(setting.DicLoginUsers.ContainsKey("other"));
         }
 
-        // M8
         [Fact]
         public void AuthHeaderCarriesTheCredentialsInItsXml()
         {
